@@ -1,0 +1,203 @@
+using App;
+
+/// <summary>
+/// Static catalogue of every Apple-storefront good, one ShopInfo row per constant below. It holds
+/// no state beyond the readonly array, and the rows are built once when the class is first touched.
+/// </summary>
+public class ShopInfoIOSData {
+
+	/// <summary>
+	/// Each GOOD_ constant is the position of its row in datas, and it is also passed as the first
+	/// argument of that row. Values run from 0 without gaps, so inserting a good means renumbering
+	/// everything after it and moving its row to the same place. Some of these constants are also
+	/// passed as plain numbers in later columns of other rows. For example, GOOD_N2O_1 passes
+	/// GOOD_TRY_LAMBO750, which is 30, and GOOD_LAMBOVEN passes GOOD_ASTNV8, which is 10.
+	/// Renumbering a constant silently changes those rows too.
+	/// </summary>
+	public const int GOOD_COIN_1			=	0	;
+	public const int GOOD_COIN_2			=	1	;
+	public const int GOOD_COIN_3			=	2	;
+	public const int GOOD_N2O_1				=	3	;
+	public const int GOOD_N2O_2				=	4	;
+	public const int GOOD_N2O_3				=	5	;
+	public const int GOOD_CAMARO			=	6	;
+	public const int GOOD_TESLA				=	7	;
+	public const int GOOD_PSCH911			=	8	;
+	public const int GOOD_AUDIR8			=	9	;
+	public const int GOOD_ASTNV8			=	10	;
+	public const int GOOD_MSRT				=	11	;
+	public const int GOOD_BENZSLS			=	12	;
+	public const int GOOD_FERRARILA			=	13	;
+	public const int GOOD_LAMBO750			=	14	;
+	public const int GOOD_MCLARENP1			=	15	;
+	public const int GOOD_LAMBOVEN			=	16	;
+	public const int GOOD_PAGANI			=	17	;
+	public const int GOOD_KONEI				=	18	;
+	public const int GOOD_BUGATTI			=	19	;
+	public const int GOOD_LYKAN				=	20	;
+	public const int GOOD_SHELBY			=	21	;
+	/// <summary>
+	/// Trial-car constants follow the same car order as GOOD_CAMARO..GOOD_SHELBY, offset by 16.
+	/// Each trial row passes the same later-column value as the matching car row, for example 0 for
+	/// Camaro and GOOD_MCLARENP1 for Shelby.
+	/// </summary>
+	public const int GOOD_TRY_CAMARO		=	22	;
+	public const int GOOD_TRY_TESLA			=	23	;
+	public const int GOOD_TRY_PSCH911		=	24	;
+	public const int GOOD_TRY_AUDIR8		=	25	;
+	public const int GOOD_TRY_ASTNV8		=	26	;
+	public const int GOOD_TRY_MSRT			=	27	;
+	public const int GOOD_TRY_BENZSLS		=	28	;
+	public const int GOOD_TRY_FERRARILA		=	29	;
+	public const int GOOD_TRY_LAMBO750		=	30	;
+	public const int GOOD_TRY_MCLARENP1		=	31	;
+	public const int GOOD_TRY_LAMBOVEN		=	32	;
+	public const int GOOD_TRY_PAGANI		=	33	;
+	public const int GOOD_TRY_KONEI			=	34	;
+	public const int GOOD_TRY_BUGATTI		=	35	;
+	public const int GOOD_TRY_LYKAN			=	36	;
+	public const int GOOD_TRY_SHELBY		=	37	;
+	public const int GOOD_RUD_0				=	38	;
+	public const int GOOD_URD_S13			=	39	;
+	public const int GOOD_URD_S45			=	40	;
+	public const int GOOD_URD_A13			=	41	;
+	public const int GOOD_URD_A45			=	42	;
+	public const int GOOD_URD_B13			=	43	;
+	public const int GOOD_URD_B45			=	44	;
+	public const int GOOD_URD_C13			=	45	;
+	public const int GOOD_URD_C45			=	46	;
+	public const int GOOD_PNT_0				=	47	;
+	public const int GOOD_PNT_1				=	48	;
+	public const int GOOD_PNT_2				=	49	;
+	public const int GOOD_PNT_3				=	50	;
+	public const int GOOD_PNT_4				=	51	;
+	public const int GOOD_PNT_ALL			=	52	;
+	public const int GOOD_CPT_1				=	53	;
+	public const int GOOD_CPT_2				=	54	;
+	public const int GOOD_CPT_3				=	55	;
+	public const int GOOD_CPT_4				=	56	;
+	public const int GOOD_CPT_5				=	57	;
+	public const int GOOD_CPT_6				=	58	;
+	public const int GOOD_CPT_7				=	59	;
+	public const int GOOD_CPT_8				=	60	;
+	public const int GOOD_CPT_9				=	61	;
+	public const int GOOD_CPT_EXAM			=	62	;
+	public const int GOOD_TKT_RANK1			=	63	;
+	public const int GOOD_TKT_RANK2			=	64	;
+	public const int GOOD_TKT_RANK3			=	65	;
+	public const int GOOD_TKT_RANK4			=	66	;
+	public const int GOOD_TKT_RANK5			=	67	;
+	public const int GOOD_TKT_RANK6			=	68	;
+	public const int GOOD_TKT_RANK7			=	69	;
+	public const int GOOD_TKT_RANK8			=	70	;
+	public const int GOOD_TKT_RANK9			=	71	;
+	public const int GOOD_TKT_FREE			=	72	;
+	/// <summary>
+	/// Gift rows pass another good's constant in a later column (GOOD_PNT_3, GOOD_URD_S45). That
+	/// good must keep its value for the bundle to keep pointing at it.
+	/// </summary>
+	public const int GOOD_GIFT_1			=	73	;
+	public const int GOOD_GIFT_2			=	74	;
+	/// <summary>
+	/// GOOD_COIN_4 was added after the gift goods rather than beside the other coin packs, so its
+	/// value is 75, not 3. It is also used as a plain number in GOOD_N2O_2's row.
+	/// </summary>
+	public const int GOOD_COIN_4			=	75	;
+	/// <summary>
+	/// Count of goods and length of datas. Because datas declares an explicit size, the initializer
+	/// must list exactly _ID_MAX rows, or the file does not compile. Adding a good means raising
+	/// this by one and adding one row.
+	/// </summary>
+	public const int _ID_MAX				=	76	;
+	
+	/// <summary>
+	/// Rows are matched to goods by position only, so row order must equal constant order. The
+	/// second column holds store product ids 40001..40076. These are not strictly increasing by
+	/// position: ASTNV8 has 40012 and MSRT has 40011, and FERRARILA has 40017 while
+	/// LAMBO750..LAMBOVEN take 40014..40016. The same swaps occur in the trial rows. A product id
+	/// therefore cannot be computed from the index; always read it from the row. Rows sharing a
+	/// category string also share the same group of text numbers in the last columns. A new row in
+	/// an existing category should copy them. The final row sits at index 75 (the value of
+	/// GOOD_COIN_4) but passes _ID_MAX, which is 76, as its first argument and uses the "SHOP_HIDE"
+	/// category. Its other values repeat GOOD_COIN_3 apart from the product id. Discount values
+	/// appear only on coin, nitro, gift and this row; null means no discount is passed.
+	/// </summary>
+	public static readonly ShopInfo[] datas = new ShopInfo[_ID_MAX]{
+		new ShopInfo( GOOD_COIN_1		,40001	, 459		, "SHOP_COIN"		,"All"			, 1				, 0				, 600			,	null,   1   , 60000		,null			,null			, null			,null			,460			,null		,461		,462		),
+		new ShopInfo( GOOD_COIN_2		,40002	, 459		, "SHOP_COIN"		,"All"			, 1				, 0				, 1200			,	8.0f,   1   , 150000	,null			,null			, null			,null			,460			,null		,461		,462		),
+		new ShopInfo( GOOD_COIN_3		,40003	, 459		, "SHOP_COIN"		,"All"			, 1				, 0				, 3000			,	6.0f,   1   , 500000	,null			,null			, null			,null			,460			,null		,461		,462		),
+		new ShopInfo( GOOD_N2O_1		,40004	, 463		, "SHOP_N2O"		,"All"			, 1				, 0				, 600			,	null,	3	, GOOD_TRY_LAMBO750	,null			,null			, null			,null			,464			,null		,465		,466		),
+		new ShopInfo( GOOD_N2O_2		,40005	, 463		, "SHOP_N2O"		,"All"			, 1				, 0				, 1200			,	8.0f,	3	, GOOD_COIN_4		,null			,null			, null			,null			,464			,null		,465		,466		),
+		new ShopInfo( GOOD_N2O_3		,40006	, 463		, "SHOP_N2O"		,"All"			, 1				, 0				, 1800			,	6.0f,	3	, 150				,null			,null			, null			,null			,464			,null		,465		,466		),
+		new ShopInfo( GOOD_CAMARO		,40007	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 0				,	null,   1   , 0				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_TESLA		,40008	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 28000			,	null,   2   , 1				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_PSCH911		,40009	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 800			,	null,   2   , 2				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_AUDIR8		,40010	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 128000		,	null,   2   , 3				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_ASTNV8		,40012	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 1200			,	null,   2   , 4				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_MSRT			,40011	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 178000		,	null,   2   , 5				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_BENZSLS		,40013	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 198000		,	null,   2   , 6				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_FERRARILA	,40017	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 1800			,	null,	2	, 7					,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_LAMBO750		,40014	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 278000		,	null,	2	, 8					,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_MCLARENP1	,40015	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 298000		,	null,	2	, 9					,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_LAMBOVEN		,40016	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 2500			,	null,	2	, GOOD_ASTNV8		,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_PAGANI		,40018	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 2800			,	null,	2	, GOOD_MSRT			,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_KONEI		,40019	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 3000			,	null,	2	, GOOD_BENZSLS		,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_BUGATTI		,40020	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 580000		,	null,	2	, GOOD_FERRARILA	,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_LYKAN		,40021	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 6800			,	null,	2	, GOOD_LAMBO750		,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_SHELBY		,40022	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 7800			,	null,	2	, GOOD_MCLARENP1	,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_TRY_CAMARO	,40023	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 0				,	null,   2   , 0				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_TESLA	,40024	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 4000			,	null,   2   , 1				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_PSCH911	,40025	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 6000			,	null,   2   , 2				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_AUDIR8	,40026	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 8000			,	null,   2   , 3				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_ASTNV8	,40028	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 8000			,	null,   2   , 4				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_MSRT		,40027	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 8000			,	null,   2   , 5				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_BENZSLS	,40029	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 18000			,	null,   2   , 6				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_FERRARILA,40033	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 18000			,	null,	2	, 7					,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_LAMBO750	,40030	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 18000			,	null,	2	, 8					,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_MCLARENP1,40031	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 18000			,	null,	2	, 9					,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_LAMBOVEN	,40032	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 18000			,	null,	2	, GOOD_ASTNV8		,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_PAGANI	,40034	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, GOOD_MSRT			,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_KONEI	,40035	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, GOOD_BENZSLS		,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_BUGATTI	,40036	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, GOOD_FERRARILA	,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_LYKAN	,40037	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, GOOD_LAMBO750		,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_SHELBY	,40038	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, GOOD_MCLARENP1	,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_RUD_0		,40039	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 0				,	null,  	5   , 1				,null			,null			, null			,null			,477			,null		,478		,479		),
+		new ShopInfo( GOOD_URD_S13		,40040	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 5000			,	null,	5	, 1					,null			,null			, null			,null			,477			,null		,478		,479		),
+		new ShopInfo( GOOD_URD_S45		,40041	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 10000			,	null,	5	, 1					,null			,null			, null			,null			,477			,null		,478		,479		),
+		new ShopInfo( GOOD_URD_A13		,40042	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 3000			,	null,	5	, 1					,null			,null			, null			,null			,477			,null		,478		,479		),
+		new ShopInfo( GOOD_URD_A45		,40043	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 5000			,	null,	5	, 1					,null			,null			, null			,null			,477			,null		,478		,479		),
+		new ShopInfo( GOOD_URD_B13		,40044	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 1000			,	null,	5	, 1					,null			,null			, null			,null			,477			,null		,478		,479		),
+		new ShopInfo( GOOD_URD_B45		,40045	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 2000			,	null,	5	, 1					,null			,null			, null			,null			,477			,null		,478		,479		),
+		new ShopInfo( GOOD_URD_C13		,40046	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 500			,	null,	5	, 1					,null			,null			, null			,null			,477			,null		,478		,479		),
+		new ShopInfo( GOOD_URD_C45		,40047	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 1000			,	null,	5	, 1					,null			,null			, null			,null			,477			,null		,478		,479		),
+		new ShopInfo( GOOD_PNT_0		,40048	, 488		, "SHOP_PNT"		,"All"			, 1				, 1				, 0				,	null,	4	, 1					,null			,null			, null			,null			,489			,null		,490		,491		),
+		new ShopInfo( GOOD_PNT_1		,40049	, 488		, "SHOP_PNT"		,"All"			, 1				, 1				, 18000			,	null,	4	, 1					,null			,null			, null			,null			,489			,null		,490		,491		),
+		new ShopInfo( GOOD_PNT_2		,40050	, 488		, "SHOP_PNT"		,"All"			, 1				, 1				, 38000			,	null,	4	, 1					,null			,null			, null			,null			,489			,null		,490		,491		),
+		new ShopInfo( GOOD_PNT_3		,40051	, 488		, "SHOP_PNT"		,"All"			, 1				, 1				, 78000			,	null,	4	, 1					,null			,null			, null			,null			,489			,null		,490		,491		),
+		new ShopInfo( GOOD_PNT_4		,40052	, 488		, "SHOP_PNT"		,"All"			, 1				, 1				, 98000			,	null,	4	, 1					,null			,null			, null			,null			,489			,null		,490		,491		),
+		new ShopInfo( GOOD_PNT_ALL		,40053	, 492		, "SHOP_PNT"		,"All"			, 1				, 0				, 1800			,	null,	4	, 1					,null			,null			, null			,null			,493			,null		,494		,495		),
+		new ShopInfo( GOOD_CPT_1		,40054	, 496		, "SHOP_CPT"		,"All"			, 0				, 1				, 0				,	null,	6	, 1					,null			,null			, null			,null			,497			,null		,498		,499		),
+		new ShopInfo( GOOD_CPT_2		,40055	, 496		, "SHOP_CPT"		,"All"			, 0				, 1				, 8000			,	null,	6	, 1					,null			,null			, null			,null			,497			,null		,498		,499		),
+		new ShopInfo( GOOD_CPT_3		,40056	, 496		, "SHOP_CPT"		,"All"			, 0				, 1				, 8000			,	null,	6	, 1					,null			,null			, null			,null			,497			,null		,498		,499		),
+		new ShopInfo( GOOD_CPT_4		,40057	, 496		, "SHOP_CPT"		,"All"			, 0				, 1				, 18000			,	null,	6	, 1					,null			,null			, null			,null			,497			,null		,498		,499		),
+		new ShopInfo( GOOD_CPT_5		,40058	, 496		, "SHOP_CPT"		,"All"			, 0				, 1				, 18000			,	null,	6	, 1					,null			,null			, null			,null			,497			,null		,498		,499		),
+		new ShopInfo( GOOD_CPT_6		,40059	, 496		, "SHOP_CPT"		,"All"			, 0				, 1				, 28000			,	null,	6	, 1					,null			,null			, null			,null			,497			,null		,498		,499		),
+		new ShopInfo( GOOD_CPT_7		,40060	, 496		, "SHOP_CPT"		,"All"			, 0				, 1				, 28000			,	null,	6	, 1					,null			,null			, null			,null			,497			,null		,498		,499		),
+		new ShopInfo( GOOD_CPT_8		,40061	, 496		, "SHOP_CPT"		,"All"			, 0				, 1				, 38000			,	null,	6	, 1					,null			,null			, null			,null			,497			,null		,498		,499		),
+		new ShopInfo( GOOD_CPT_9		,40062	, 496		, "SHOP_CPT"		,"All"			, 0				, 1				, 38000			,	null,	6	, 1					,null			,null			, null			,null			,497			,null		,498		,499		),
+		new ShopInfo( GOOD_CPT_EXAM		,40063	, 496		, "SHOP_CPT"		,"All"			, 0				, 1				, 0				,	null,	6	, 1					,null			,null			, null			,null			,497			,null		,498		,499		),
+		new ShopInfo( GOOD_TKT_RANK1	,40064	, 500		, "SHOP_TKT"		,"All"			, 1				, 1				, 2800			,	null,	7	, 1					,null        	,null			, null			,null			,501			,null		,502		,503		),
+		new ShopInfo( GOOD_TKT_RANK2	,40065	, 500		, "SHOP_TKT"		,"All"			, 1				, 1				, 2800			,	null,	7	, 1					,null        	,null			, null			,null			,501			,null		,502		,503		),
+		new ShopInfo( GOOD_TKT_RANK3	,40066	, 500		, "SHOP_TKT"		,"All"			, 1				, 1				, 3800			,	null,	7	, 1					,null        	,null			, null			,null			,501			,null		,502		,503		),
+		new ShopInfo( GOOD_TKT_RANK4	,40067	, 500		, "SHOP_TKT"		,"All"			, 1				, 1				, 3800			,	null,	7	, 1					,null        	,null			, null			,null			,501			,null		,502		,503		),
+		new ShopInfo( GOOD_TKT_RANK5	,40068	, 500		, "SHOP_TKT"		,"All"			, 1				, 1				, 4800			,	null,	7	, 1					,null        	,null			, null			,null			,501			,null		,502		,503		),
+		new ShopInfo( GOOD_TKT_RANK6	,40069	, 500		, "SHOP_TKT"		,"All"			, 1				, 1				, 4800			,	null,	7	, 1					,null        	,null			, null			,null			,501			,null		,502		,503		),
+		new ShopInfo( GOOD_TKT_RANK7	,40070	, 500		, "SHOP_TKT"		,"All"			, 1				, 1				, 4800			,	null,	7	, 1					,null        	,null			, null			,null			,501			,null		,502		,503		),
+		new ShopInfo( GOOD_TKT_RANK8	,40071	, 500		, "SHOP_TKT"		,"All"			, 1				, 1				, 4800			,	null,	7	, 1					,null        	,null			, null			,null			,501			,null		,502		,503		),
+		new ShopInfo( GOOD_TKT_RANK9	,40072	, 500		, "SHOP_TKT"		,"All"			, 1				, 1				, 4800			,	null,	7	, 1					,null        	,null			, null			,null			,501			,null		,502		,503		),
+		new ShopInfo( GOOD_TKT_FREE     ,40073	, 504		, "SHOP_TKT"		,"All"			, 1				, 1				, 0				,	null,	7	, 1					,null        	,null			, null			,null			,504			,null		,504		,525		),
+		new ShopInfo( GOOD_GIFT_1		,40074	, 516		, "SHOP_GIFT"		,"All"			, 0				, 0				, 800			,	4.0f,  	1   ,100000			,3				,GOOD_PNT_3		, null			,null			,518			,null		,504		,525		),
+		new ShopInfo( GOOD_GIFT_2		,40075	, 517		, "SHOP_GIFT"		,"All"			, 1				, 0				, 900			,	5.0f,  	1   ,100000			,3				,GOOD_URD_S45	, null			,null			,519			,null		,504		,525		),
+		new ShopInfo( _ID_MAX			,40076	, 459		, "SHOP_HIDE"		,"All"			, 1				, 0				, 3000			,	6.0f,   1   , 500000	,null			,null			, null			,null			,460			,null		,461		,462		),
+		};
+}
