@@ -23,7 +23,7 @@ public class AdManager : MonoBehaviour {
 
     public void OnInterstitialGiftClosed(string msg)
     {
-        Debug.Log("OnVideoClosed:" + msg);
+        Debug.Log("OnInterstitialGiftClosed:" + msg);
         if (callback != null)
         {
             callback(msg);

@@ -139,7 +139,7 @@ public class PlatformEditor : PlatformInterface
     /// </summary>
     public void Pay_Order (string arg1, string arg2, string arg3, string arg4)
 	{
-		UnityEngine.Debug.Log ("NeedShowMoreGames");
+		UnityEngine.Debug.Log ("Pay_Order");
 	}
     public void Pay_Log (string tag, string msg)
     {

@@ -1,0 +1,6 @@
+/// <summary>
+/// 逻辑控制器基类
+/// </summary>
+public abstract class AbstractController
+{
+}
