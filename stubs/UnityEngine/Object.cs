@@ -45,19 +45,13 @@ namespace UnityEngine
         {
         }
 
+        /// <summary>Takes a GameObject out of its parent and out of the frames.</summary>
         public static void Destroy(Object obj)
         {
-            GameObject gameObject = obj as GameObject;
-            if (gameObject != null)
-            {
-                gameObject.transform.parent = null;
-                foreach (MonoBehaviour behaviour in gameObject.GetComponentsInChildren<MonoBehaviour>())
-                    EngineLoop.live.Remove(behaviour);
-                return;
-            }
-            Component component = (Component)obj;
-            component.gameObject.components.Remove(component);
-            EngineLoop.live.Remove(component as MonoBehaviour);
+            GameObject gameObject = (GameObject)obj;
+            gameObject.transform.parent = null;
+            foreach (MonoBehaviour behaviour in gameObject.GetComponentsInChildren<MonoBehaviour>())
+                EngineLoop.live.Remove(behaviour);
         }
     }
 }
