@@ -30,6 +30,20 @@ public static class AwardRankScene
         return view;
     }
 
+    /// <summary>
+    /// Opens the screen as the game does: the server's rankings, the player's name and achievement, then Init.
+    /// </summary>
+    public static AwardRankView Open(string json, UIEventListener.VoidDelegate delStart)
+    {
+        AwardRankManager.Instance.SetAwardRankList(json);
+        GameSettings.HeroName = "小明";
+        ArchiveInfoManager.CurrentArchivementId = 12;
+        AwardRankView view = Build();
+        CommonController controller = new CommonController();
+        view.Init(controller, controller, delStart);
+        return view;
+    }
+
     private static GameObject BuildCardPrefab()
     {
         GameObject prefab = new GameObject("ItemAwardRank");

@@ -11,13 +11,7 @@ public static class Program
 {
     public static void Main(string[] args)
     {
-        AwardRankManager.Instance.SetAwardRankList(File.ReadAllText(args[0]));
-        GameSettings.HeroName = "小明";
-        ArchiveInfoManager.CurrentArchivementId = 12;
-
-        AwardRankView view = AwardRankScene.Build();
-        CommonController controller = new CommonController();
-        view.Init(controller, controller, button => Console.WriteLine("start pressed on: "
+        AwardRankView view = AwardRankScene.Open(File.ReadAllText(args[0]), button => Console.WriteLine("start pressed on: "
             + AwardRankManager.Instance.GetEntityAwardRank(AwardRankManager.Instance.CurrentItem).name));
         EngineLoop.Step();
 

@@ -6,17 +6,6 @@ using Xunit;
 
 public class AwardRankTests
 {
-    private static AwardRankView Start(string json, UIEventListener.VoidDelegate delStart)
-    {
-        AwardRankManager.Instance.SetAwardRankList(json);
-        GameSettings.HeroName = "小明";
-        ArchiveInfoManager.CurrentArchivementId = 12;
-        AwardRankView view = AwardRankScene.Build();
-        CommonController controller = new CommonController();
-        view.Init(controller, controller, delStart);
-        return view;
-    }
-
     private static string[] Row(ItemAwardRankWidget card, int row)
     {
         if (!card.rankItems[row].activeSelf) return null;
@@ -31,7 +20,7 @@ public class AwardRankTests
     [Fact]
     public void EachCardShowsItsRanking()
     {
-        AwardRankView view = Start(File.ReadAllText("award-ranks.json"), button => { });
+        AwardRankView view = AwardRankScene.Open(File.ReadAllText("award-ranks.json"), button => { });
         ItemAwardRankWidget[] cards = AwardRankScene.Cards(view);
         Assert.Equal(new float[] { 0, 1920, 3840 }, cards.Select(card => card.transform.localPosition.x));
 
@@ -74,7 +63,7 @@ public class AwardRankTests
     {
         int started = 0;
         string startedTitle = null;
-        AwardRankView view = Start(File.ReadAllText("award-ranks.json"), button =>
+        AwardRankView view = AwardRankScene.Open(File.ReadAllText("award-ranks.json"), button =>
         {
             started++;
             startedTitle = AwardRankManager.Instance.GetEntityAwardRank(AwardRankManager.Instance.CurrentItem).name;
@@ -110,7 +99,7 @@ public class AwardRankTests
             { 'name': 'C', 'state': 3, 'matchBegin': '2026-12-01 10:00:00', 'matchEnd': '2026-12-07 22:00:00', 'trackDir': 1, 'costType': 0,
               'writeAwardInfo': false, 'results': [ { 'isUser': true, 'matchNo': 1, 'matchTime': 60 } ] }
         ]";
-        ItemAwardRankWidget[] cards = AwardRankScene.Cards(Start(json, button => { }));
+        ItemAwardRankWidget[] cards = AwardRankScene.Cards(AwardRankScene.Open(json, button => { }));
 
         Assert.Equal(string.Empty, cards[0].labelTitle.text);
         Assert.Equal("未开始 disabled", Button(cards[0]));
