@@ -137,7 +137,7 @@ public class ShopInfoCTData {
             new ShopInfo(GOOD_N2O_1, 40004, 463, "SHOP_N2O", "All", 1, 0, 200, null, 3, GOOD_ASTNV8, null, null, null, null, 464, null, 465, 466),
             new ShopInfo(GOOD_N2O_2, 40005, 463, "SHOP_N2O", "All", 1, 0, 800, 8f, 3, GOOD_PNT_3, null, null, null, null, 464, null, 465, 466),
             new ShopInfo(GOOD_N2O_3, 40006, 463, "SHOP_N2O", "All", 1, 0, 900, 6f, 3, _ID_MAX, null, null, null, null, 464, null, 465, 466),
-            new ShopInfo(GOOD_CAMARO, 40007, 467, "SHOP_CAR", "All", 0, 1, 0, null, 1, 0, null, null, null, null, 468, null, 469, 470),
+            new ShopInfo(GOOD_CAMARO, 40007, 467, "SHOP_CAR", "All", 0, 1, 0, null, 2, 0, null, null, null, null, 468, null, 469, 470),
             new ShopInfo(GOOD_TESLA, 40008, 467, "SHOP_CAR", "All", 0, 1, 28000, null, 2, 1, null, null, null, null, 468, null, 469, 470),
             new ShopInfo(GOOD_PSCH911, 40009, 467, "SHOP_CAR", "All", 0, 0, 800, null, 2, 2, null, null, null, null, 468, null, 469, 470),
             new ShopInfo(GOOD_AUDIR8, 40010, 467, "SHOP_CAR", "All", 0, 1, 170000, null, 2, 3, null, null, null, null, 468, null, 469, 470),

@@ -124,8 +124,8 @@ public class ShopInfoData
 		list[GOOD_N2O_3] = new ShopInfo(GOOD_N2O_3, 40006, 463, "SHOP_N2O", "All", 1, 0, 299, 6f, 3, 150, null, null, null, null, 464, null, 465, 466);
 
 		// For cars, the argument after 2 runs 0 to 15 in index order, one value per car. CAMARO
-		// alone uses 1 and 0 there, and its price is 0.
-		list[GOOD_CAMARO] = new ShopInfo(GOOD_CAMARO, 40007, 467, "SHOP_CAR", "All", 0, 1, 0, null, 1, 0, null, null, null, null, 468, null, 469, 470);
+		// alone has price 0.
+		list[GOOD_CAMARO] = new ShopInfo(GOOD_CAMARO, 40007, 467, "SHOP_CAR", "All", 0, 1, 0, null, 2, 0, null, null, null, null, 468, null, 469, 470);
 		// The sixth and seventh arguments differ within this group. Cars priced in the thousands
 		// pass 0, 1, while cars priced 99 to 999 pass 0, 0. The same 0/1 split, with the same
 		// price magnitudes, appears on the coin and N2O packs and on PNT_ALL.

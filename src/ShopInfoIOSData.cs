@@ -118,7 +118,7 @@ public class ShopInfoIOSData {
 	/// therefore cannot be computed from the index; always read it from the row. Rows sharing a
 	/// category string also share the same group of text numbers in the last columns. A new row in
 	/// an existing category should copy them. The final row sits at index 75 (the value of
-	/// GOOD_COIN_4) but passes _ID_MAX, which is 76, as its first argument and uses the "SHOP_HIDE"
+	/// GOOD_COIN_4), passes GOOD_COIN_4 as its first argument and uses the "SHOP_HIDE"
 	/// category. Its other values repeat GOOD_COIN_3 apart from the product id. Discount values
 	/// appear only on coin, nitro, gift and this row; null means no discount is passed.
 	/// </summary>
@@ -129,7 +129,7 @@ public class ShopInfoIOSData {
 		new ShopInfo( GOOD_N2O_1		,40004	, 463		, "SHOP_N2O"		,"All"			, 1				, 0				, 600			,	null,	3	, GOOD_TRY_LAMBO750	,null			,null			, null			,null			,464			,null		,465		,466		),
 		new ShopInfo( GOOD_N2O_2		,40005	, 463		, "SHOP_N2O"		,"All"			, 1				, 0				, 1200			,	8.0f,	3	, GOOD_COIN_4		,null			,null			, null			,null			,464			,null		,465		,466		),
 		new ShopInfo( GOOD_N2O_3		,40006	, 463		, "SHOP_N2O"		,"All"			, 1				, 0				, 1800			,	6.0f,	3	, 150				,null			,null			, null			,null			,464			,null		,465		,466		),
-		new ShopInfo( GOOD_CAMARO		,40007	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 0				,	null,   1   , 0				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_CAMARO		,40007	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 0				,	null,   2   , 0				,null			,null			, null			,null			,468			,null		,469		,470		),
 		new ShopInfo( GOOD_TESLA		,40008	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 28000			,	null,   2   , 1				,null			,null			, null			,null			,468			,null		,469		,470		),
 		new ShopInfo( GOOD_PSCH911		,40009	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 800			,	null,   2   , 2				,null			,null			, null			,null			,468			,null		,469		,470		),
 		new ShopInfo( GOOD_AUDIR8		,40010	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 128000		,	null,   2   , 3				,null			,null			, null			,null			,468			,null		,469		,470		),
@@ -198,6 +198,6 @@ public class ShopInfoIOSData {
 		new ShopInfo( GOOD_TKT_FREE     ,40073	, 504		, "SHOP_TKT"		,"All"			, 1				, 1				, 0				,	null,	7	, 1					,null        	,null			, null			,null			,504			,null		,504		,525		),
 		new ShopInfo( GOOD_GIFT_1		,40074	, 516		, "SHOP_GIFT"		,"All"			, 0				, 0				, 800			,	4.0f,  	1   ,100000			,3				,GOOD_PNT_3		, null			,null			,518			,null		,504		,525		),
 		new ShopInfo( GOOD_GIFT_2		,40075	, 517		, "SHOP_GIFT"		,"All"			, 1				, 0				, 900			,	5.0f,  	1   ,100000			,3				,GOOD_URD_S45	, null			,null			,519			,null		,504		,525		),
-		new ShopInfo( _ID_MAX			,40076	, 459		, "SHOP_HIDE"		,"All"			, 1				, 0				, 3000			,	6.0f,   1   , 500000	,null			,null			, null			,null			,460			,null		,461		,462		),
+		new ShopInfo( GOOD_COIN_4		,40076	, 459		, "SHOP_HIDE"		,"All"			, 1				, 0				, 3000			,	6.0f,   1   , 500000	,null			,null			, null			,null			,460			,null		,461		,462		),
 		};
 }

@@ -8,7 +8,7 @@ public class ShopInfoMIData
 {
 
 	/// <summary>
-	/// Ids 0 to 74 equal the entry's position in datas. Keep new entries in id order so lookups by
+	/// Ids 0 to 75 equal the entry's position in datas. Keep new entries in id order so lookups by
 	/// index still land on the matching offer.
 	/// </summary>
 	public const int GOOD_COIN_1 = 0;
@@ -111,12 +111,11 @@ public class ShopInfoMIData
 	public const int GOOD_GIFT_1 = 73;
 	public const int GOOD_GIFT_2 = 74;
 	/// <summary>
-	/// No entry in datas has id 75. Position 75 holds the entry whose id is _ID_MAX.
+	/// Position 75, the last entry in datas, is the hidden coin pack.
 	/// </summary>
 	public const int GOOD_COIN_4 = 75;
 	/// <summary>
-	/// Also used as the id of the last, hidden entry, so datas has 76 entries while the highest id
-	/// is 76.
+	/// One past the highest id, and the number of entries in datas.
 	/// </summary>
 	public const int _ID_MAX = 76;
 	/// <summary>
@@ -155,7 +154,7 @@ public class ShopInfoMIData
 		    new ShopInfo (
 		        5,40006,463,"SHOP_N2O","All",1,0,1800,6f,3,150,null,null,null,null,464,null,465,466),
 		    new ShopInfo (
-		        6,40007,467,"SHOP_CAR","All",0,1,0,null,1,0,null,null,null,null,468,null,469,470),
+		        6,40007,467,"SHOP_CAR","All",0,1,0,null,2,0,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
 		        7,40008,467,"SHOP_CAR","All",0,1,28000,null,2,1,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
@@ -293,7 +292,7 @@ public class ShopInfoMIData
 		    new ShopInfo (
 		        GOOD_GIFT_2,40075,517,"SHOP_GIFT","All",1,0,900,5f,1,100000,3,GOOD_PNT_3,null,null,519,null,504,525),
 		    new ShopInfo (
-		        _ID_MAX,40076,459,"SHOP_HIDE","All",1,0,3000,6f,1,500000,null,null,null,null,460,null,461,462),
+		        GOOD_COIN_4,40076,459,"SHOP_HIDE","All",1,0,3000,6f,1,500000,null,null,null,null,460,null,461,462),
 		};
 	}
 }

@@ -181,7 +181,7 @@ public class ShopInfoMMData
 	/// </summary>
 	public const int _ID_MAX = 76;
 	/// <summary>
-	/// Rows are listed in the same order as the GOOD_ constants from 0 through 74, so for those ids
+	/// Rows are listed in the same order as the GOOD_ constants from 0 through 75, so for those ids
 	/// the row at datas[id] is the item whose constant is id. Inserting, removing or reordering a
 	/// row moves every later row to a different index. Several rows pass GOOD_ constants as plain
 	/// numbers in later arguments. For example, GOOD_N2O_1 passes GOOD_ASTNV8 (10) and GOOD_N2O_2
@@ -328,7 +328,7 @@ public class ShopInfoMMData
 			1,
 			0,
 			null,
-			1,
+			2,
 			0,
 			null,
 			null,
@@ -1770,7 +1770,7 @@ public class ShopInfoMMData
 			525
 		),
 
-		new ShopInfo(76,
+		new ShopInfo(GOOD_COIN_4,
 			40076,
 			459,
 			"SHOP_HIDE",

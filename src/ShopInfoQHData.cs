@@ -24,8 +24,8 @@ public class ShopInfoQHData
     public const int GOOD_N2O_3 = 5;
     
     /// <summary>
-    /// Purchase cars, term_type 2 and term_time 0 to 15 in order. The exception is GOOD_CAMARO,
-    /// which uses term_type 1, term_time 0 and price 0. buy_info_idx 1 marks the large coin prices
+    /// Purchase cars, term_type 2 and term_time 0 to 15 in order. GOOD_CAMARO has price 0.
+    /// buy_info_idx 1 marks the large coin prices
     /// and 0 the small ones, e.g. 800 vs 170000.
     /// </summary>
     public const int GOOD_CAMARO = 6;
@@ -170,8 +170,7 @@ public class ShopInfoQHData
     
     /// <summary>
     /// Sets the length of datas and is one past the last item constant. Adding an item means
-    /// raising this and adding exactly one entry in the matching position. The hidden pack also
-    /// passes this value as its idx.
+    /// raising this and adding exactly one entry in the matching position.
     /// </summary>
     public const int _ID_MAX = 76;
     
@@ -179,7 +178,7 @@ public class ShopInfoQHData
     /// The array length is fixed at _ID_MAX, so the initializer must hold exactly that many
     /// entries, 76 now, or the file will not compile. The position in this array is what
     /// datas[GOOD_x] returns, not the idx argument. The entry at position 75 (GOOD_COIN_4) is the
-    /// hidden coin pack, which passes idx: _ID_MAX rather than 75.
+    /// hidden coin pack.
     /// </summary>
     public static readonly ShopInfo[] datas = new ShopInfo[_ID_MAX]
     {
@@ -261,7 +260,7 @@ public class ShopInfoQHData
             buy_info_idx: 1, 
             pt: 0,
             tip_pt: null,
-            term_type: 1, term_time: 0,
+            term_type: 2, term_time: 0,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 468, cat_icon_name: null, cat_cond_desc: 469, cat_arrow_path: 470
         ),
@@ -1026,7 +1025,7 @@ public class ShopInfoQHData
             cat_tip_text: 519, cat_icon_name: null, cat_cond_desc: 504, cat_arrow_path: 525
         ),
         new ShopInfo( // 히든 상품 (xc)
-            idx: _ID_MAX, good_id: 40076, product_id: 459,
+            idx: GOOD_COIN_4, good_id: 40076, product_id: 459,
             name: "SHOP_HIDE",
             type: "All", unlock_lv: 1, 
             buy_info_idx: 0, 

@@ -12,6 +12,12 @@ public class ShopCatalogueTests
             ShopInfo[] datas = (ShopInfo[])catalogue.GetField("datas").GetValue(null);
             Assert.Equal((int)catalogue.GetField("_ID_MAX").GetValue(null), datas.Length);
             Assert.DoesNotContain(null, datas);
+            for (int i = 0; i < datas.Length; i++)
+                Assert.Equal(i, datas[i].idx);
+            // A car and its trial grant the same car.
+            ShopInfo car = datas[(int)catalogue.GetField("GOOD_CAMARO").GetValue(null)];
+            ShopInfo trial = datas[(int)catalogue.GetField("GOOD_TRY_CAMARO").GetValue(null)];
+            Assert.Equal((trial.term_type, trial.term_time), (car.term_type, car.term_time));
         }
 
         Assert.Equal(75, ShopInfoQHData.datas[ShopInfoQHData.GOOD_GIFT_1].cond_credit);
