@@ -14,9 +14,7 @@ public class ShopInfoCTData {
     public const int GOOD_N2O_2 = 4;
     public const int GOOD_N2O_3 = 5;
     /// <summary>
-    /// Cars occupy 6 to 21. Some rows pass these constants as plain numbers in a later argument:
-    /// GOOD_LAMBOVEN's row passes GOOD_ASTNV8 (10) right after the 2. Renumbering a car here
-    /// therefore also changes numbers in other rows.
+    /// Cars occupy 6 to 21.
     /// </summary>
     public const int GOOD_CAMARO = 6;
     public const int GOOD_TESLA = 7;
@@ -51,9 +49,6 @@ public class ShopInfoCTData {
     public const int GOOD_TRY_MCLARENP1 = 31;
     public const int GOOD_TRY_LAMBOVEN = 32;
     public const int GOOD_TRY_PAGANI = 33;
-    /// <summary>
-    /// GOOD_URD_S45 (40) is also passed as a number in the GOOD_GIFT_2 row.
-    /// </summary>
     public const int GOOD_TRY_KONEI = 34;
     public const int GOOD_TRY_BUGATTI = 35;
     public const int GOOD_TRY_LYKAN = 36;
@@ -66,8 +61,7 @@ public class ShopInfoCTData {
     public const int GOOD_URD_S13 = 39;
     public const int GOOD_URD_S45 = 40;
     /// <summary>
-    /// Paints occupy 47 to 52. GOOD_PNT_3 (50) is also passed as a number in the GOOD_N2O_2 and
-    /// GOOD_GIFT_1 rows, so moving it changes those rows too.
+    /// Paints occupy 47 to 52.
     /// </summary>
     public const int GOOD_URD_A13 = 41;
     public const int GOOD_URD_A45 = 42;
@@ -119,8 +113,7 @@ public class ShopInfoCTData {
     /// <summary>
     /// This is the array length. Because the initializer gives an explicit size, the number of rows
     /// must equal it exactly, or the code will not compile. To add a good, append a constant equal
-    /// to the old _ID_MAX, raise this value by one, and append the row at the end. Note that the
-    /// GOOD_N2O_3 row also passes _ID_MAX as a number (75), so raising it changes that row as well.
+    /// to the old _ID_MAX, raise this value by one, and append the row at the end.
     /// </summary>
     public const int _ID_MAX = 75;
     /// <summary>
@@ -134,9 +127,9 @@ public class ShopInfoCTData {
             new ShopInfo(GOOD_COIN_1, 40001, 459, "SHOP_COIN", "All", 1, 0, 400, null, 1, 40000, null, null, null, null, 460, null, 461, 462),
             new ShopInfo(GOOD_COIN_2, 40002, 459, "SHOP_COIN", "All", 1, 0, 600, 8f, 1, 75000, null, null, null, null, 460, null, 461, 462),
             new ShopInfo(GOOD_COIN_3, 40003, 459, "SHOP_COIN", "All", 1, 0, 900, 6f, 1, 150000, null, null, null, null, 460, null, 461, 462),
-            new ShopInfo(GOOD_N2O_1, 40004, 463, "SHOP_N2O", "All", 1, 0, 200, null, 3, GOOD_ASTNV8, null, null, null, null, 464, null, 465, 466),
-            new ShopInfo(GOOD_N2O_2, 40005, 463, "SHOP_N2O", "All", 1, 0, 800, 8f, 3, GOOD_PNT_3, null, null, null, null, 464, null, 465, 466),
-            new ShopInfo(GOOD_N2O_3, 40006, 463, "SHOP_N2O", "All", 1, 0, 900, 6f, 3, _ID_MAX, null, null, null, null, 464, null, 465, 466),
+            new ShopInfo(GOOD_N2O_1, 40004, 463, "SHOP_N2O", "All", 1, 0, 200, null, 3, 10, null, null, null, null, 464, null, 465, 466),
+            new ShopInfo(GOOD_N2O_2, 40005, 463, "SHOP_N2O", "All", 1, 0, 800, 8f, 3, 50, null, null, null, null, 464, null, 465, 466),
+            new ShopInfo(GOOD_N2O_3, 40006, 463, "SHOP_N2O", "All", 1, 0, 900, 6f, 3, 75, null, null, null, null, 464, null, 465, 466),
             new ShopInfo(GOOD_CAMARO, 40007, 467, "SHOP_CAR", "All", 0, 1, 0, null, 2, 0, null, null, null, null, 468, null, 469, 470),
             new ShopInfo(GOOD_TESLA, 40008, 467, "SHOP_CAR", "All", 0, 1, 28000, null, 2, 1, null, null, null, null, 468, null, 469, 470),
             new ShopInfo(GOOD_PSCH911, 40009, 467, "SHOP_CAR", "All", 0, 0, 800, null, 2, 2, null, null, null, null, 468, null, 469, 470),
@@ -147,12 +140,12 @@ public class ShopInfoCTData {
             new ShopInfo(GOOD_FERRARILA, 40017, 467, "SHOP_CAR", "All", 0, 1, 290000, null, 2, 7, null, null, null, null, 468, null, 469, 470),
             new ShopInfo(GOOD_LAMBO750, 40014, 467, "SHOP_CAR", "All", 0, 1, 320000, null, 2, 8, null, null, null, null, 468, null, 469, 470),
             new ShopInfo(GOOD_MCLARENP1, 40015, 467, "SHOP_CAR", "All", 0, 1, 350000, null, 2, 9, null, null, null, null, 468, null, 469, 470),
-            new ShopInfo(GOOD_LAMBOVEN, 40016, 467, "SHOP_CAR", "All", 0, 1, 390000, null, 2, GOOD_ASTNV8, null, null, null, null, 468, null, 469, 470),
-            new ShopInfo(GOOD_PAGANI, 40018, 467, "SHOP_CAR", "All", 0, 1, 470000, null, 2, GOOD_MSRT, null, null, null, null, 468, null, 469, 470),
-            new ShopInfo(GOOD_KONEI, 40019, 467, "SHOP_CAR", "All", 0, 1, 490000, null, 2, GOOD_BENZSLS, null, null, null, null, 468, null, 469, 470),
-            new ShopInfo(GOOD_BUGATTI, 40020, 467, "SHOP_CAR", "All", 0, 1, 580000, null, 2, GOOD_FERRARILA, null, null, null, null, 468, null, 469, 470),
-            new ShopInfo(GOOD_LYKAN, 40021, 467, "SHOP_CAR", "All", 0, 1, 780000, null, 2, GOOD_LAMBO750, null, null, null, null, 468, null, 469, 470),
-            new ShopInfo(GOOD_SHELBY, 40022, 467, "SHOP_CAR", "All", 0, 1, 880000, null, 2, GOOD_MCLARENP1, null, null, null, null, 468, null, 469, 470),
+            new ShopInfo(GOOD_LAMBOVEN, 40016, 467, "SHOP_CAR", "All", 0, 1, 390000, null, 2, 10, null, null, null, null, 468, null, 469, 470),
+            new ShopInfo(GOOD_PAGANI, 40018, 467, "SHOP_CAR", "All", 0, 1, 470000, null, 2, 11, null, null, null, null, 468, null, 469, 470),
+            new ShopInfo(GOOD_KONEI, 40019, 467, "SHOP_CAR", "All", 0, 1, 490000, null, 2, 12, null, null, null, null, 468, null, 469, 470),
+            new ShopInfo(GOOD_BUGATTI, 40020, 467, "SHOP_CAR", "All", 0, 1, 580000, null, 2, 13, null, null, null, null, 468, null, 469, 470),
+            new ShopInfo(GOOD_LYKAN, 40021, 467, "SHOP_CAR", "All", 0, 1, 780000, null, 2, 14, null, null, null, null, 468, null, 469, 470),
+            new ShopInfo(GOOD_SHELBY, 40022, 467, "SHOP_CAR", "All", 0, 1, 880000, null, 2, 15, null, null, null, null, 468, null, 469, 470),
             new ShopInfo(GOOD_TRY_CAMARO, 40023, 471, "SHOP_TRYCAR", "All", 1, 1, 0, null, 2, 0, null, null, null, null, 472, null, 473, 474),
             new ShopInfo(GOOD_TRY_TESLA, 40024, 471, "SHOP_TRYCAR", "All", 1, 1, 4000, null, 2, 1, null, null, null, null, 472, null, 473, 474),
             new ShopInfo(GOOD_TRY_PSCH911, 40025, 471, "SHOP_TRYCAR", "All", 1, 1, 6000, null, 2, 2, null, null, null, null, 472, null, 473, 474),
@@ -163,12 +156,12 @@ public class ShopInfoCTData {
             new ShopInfo(GOOD_TRY_FERRARILA, 40033, 471, "SHOP_TRYCAR", "All", 1, 1, 18000, null, 2, 7, null, null, null, null, 472, null, 473, 474),
             new ShopInfo(GOOD_TRY_LAMBO750, 40030, 471, "SHOP_TRYCAR", "All", 1, 1, 18000, null, 2, 8, null, null, null, null, 472, null, 473, 474),
             new ShopInfo(GOOD_TRY_MCLARENP1, 40031, 471, "SHOP_TRYCAR", "All", 1, 1, 18000, null, 2, 9, null, null, null, null, 472, null, 473, 474),
-            new ShopInfo(GOOD_TRY_LAMBOVEN, 40032, 471, "SHOP_TRYCAR", "All", 1, 1, 18000, null, 2, GOOD_ASTNV8, null, null, null, null, 472, null, 473, 474),
-            new ShopInfo(GOOD_TRY_PAGANI, 40034, 471, "SHOP_TRYCAR", "All", 1, 1, 28000, null, 2, GOOD_MSRT, null, null, null, null, 472, null, 473, 474),
-            new ShopInfo(GOOD_TRY_KONEI, 40035, 471, "SHOP_TRYCAR", "All", 1, 1, 28000, null, 2, GOOD_BENZSLS, null, null, null, null, 472, null, 473, 474),
-            new ShopInfo(GOOD_TRY_BUGATTI, 40036, 471, "SHOP_TRYCAR", "All", 1, 1, 28000, null, 2, GOOD_FERRARILA, null, null, null, null, 472, null, 473, 474),
-            new ShopInfo(GOOD_TRY_LYKAN, 40037, 471, "SHOP_TRYCAR", "All", 1, 1, 28000, null, 2, GOOD_LAMBO750, null, null, null, null, 472, null, 473, 474),
-            new ShopInfo(GOOD_TRY_SHELBY, 40038, 471, "SHOP_TRYCAR", "All", 1, 1, 28000, null, 2, GOOD_MCLARENP1, null, null, null, null, 472, null, 473, 474),
+            new ShopInfo(GOOD_TRY_LAMBOVEN, 40032, 471, "SHOP_TRYCAR", "All", 1, 1, 18000, null, 2, 10, null, null, null, null, 472, null, 473, 474),
+            new ShopInfo(GOOD_TRY_PAGANI, 40034, 471, "SHOP_TRYCAR", "All", 1, 1, 28000, null, 2, 11, null, null, null, null, 472, null, 473, 474),
+            new ShopInfo(GOOD_TRY_KONEI, 40035, 471, "SHOP_TRYCAR", "All", 1, 1, 28000, null, 2, 12, null, null, null, null, 472, null, 473, 474),
+            new ShopInfo(GOOD_TRY_BUGATTI, 40036, 471, "SHOP_TRYCAR", "All", 1, 1, 28000, null, 2, 13, null, null, null, null, 472, null, 473, 474),
+            new ShopInfo(GOOD_TRY_LYKAN, 40037, 471, "SHOP_TRYCAR", "All", 1, 1, 28000, null, 2, 14, null, null, null, null, 472, null, 473, 474),
+            new ShopInfo(GOOD_TRY_SHELBY, 40038, 471, "SHOP_TRYCAR", "All", 1, 1, 28000, null, 2, 15, null, null, null, null, 472, null, 473, 474),
             new ShopInfo(GOOD_RUD_0, 40039, 476, "SHOP_URD", "All", 1, 1, 0, null, 5, 1, null, null, null, null, 477, null, 478, 479),
             new ShopInfo(GOOD_URD_S13, 40040, 476, "SHOP_URD", "All", 1, 1, 5000, null, 5, 1, null, null, null, null, 477, null, 478, 479),
             new ShopInfo(GOOD_URD_S45, 40041, 476, "SHOP_URD", "All", 1, 1, 10000, null, 5, 1, null, null, null, null, 477, null, 478, 479),
@@ -204,7 +197,7 @@ public class ShopInfoCTData {
             new ShopInfo(GOOD_TKT_RANK8, 40071, 500, "SHOP_TKT", "All", 1, 1, 4800, null, 7, 1, null, null, null, null, 501, null, 502, 503),
             new ShopInfo(GOOD_TKT_RANK9, 40072, 500, "SHOP_TKT", "All", 1, 1, 4800, null, 7, 1, null, null, null, null, 501, null, 502, 503),
             new ShopInfo(GOOD_TKT_FREE, 40073, 504, "SHOP_TKT", "All", 1, 1, 0, null, 7, 1, null, null, null, null, 504, null, 504, 525),
-            new ShopInfo(GOOD_GIFT_1, 40074, 516, "SHOP_GIFT", "All", 0, 0, 800, 4f, 1, 100000, 3, GOOD_PNT_3, null, null, 518, null, 504, 525),
-            new ShopInfo(GOOD_GIFT_2, 40075, 517, "SHOP_GIFT", "All", 1, 0, 900, 5f, 1, 100000, 3, GOOD_URD_S45, null, null, 519, null, 504, 525)
+            new ShopInfo(GOOD_GIFT_1, 40074, 516, "SHOP_GIFT", "All", 0, 0, 800, 4f, 1, 100000, 3, 50, null, null, 518, null, 504, 525),
+            new ShopInfo(GOOD_GIFT_2, 40075, 517, "SHOP_GIFT", "All", 1, 0, 900, 5f, 1, 100000, 3, 40, null, null, 519, null, 504, 525)
             };
 }

@@ -9,10 +9,7 @@ public class ShopInfoIOSData {
 	/// <summary>
 	/// Each GOOD_ constant is the position of its row in datas, and it is also passed as the first
 	/// argument of that row. Values run from 0 without gaps, so inserting a good means renumbering
-	/// everything after it and moving its row to the same place. Some of these constants are also
-	/// passed as plain numbers in later columns of other rows. For example, GOOD_N2O_1 passes
-	/// GOOD_TRY_LAMBO750, which is 30, and GOOD_LAMBOVEN passes GOOD_ASTNV8, which is 10.
-	/// Renumbering a constant silently changes those rows too.
+	/// everything after it and moving its row to the same place.
 	/// </summary>
 	public const int GOOD_COIN_1			=	0	;
 	public const int GOOD_COIN_2			=	1	;
@@ -92,15 +89,11 @@ public class ShopInfoIOSData {
 	public const int GOOD_TKT_RANK8			=	70	;
 	public const int GOOD_TKT_RANK9			=	71	;
 	public const int GOOD_TKT_FREE			=	72	;
-	/// <summary>
-	/// Gift rows pass another good's constant in a later column (GOOD_PNT_3, GOOD_URD_S45). That
-	/// good must keep its value for the bundle to keep pointing at it.
-	/// </summary>
 	public const int GOOD_GIFT_1			=	73	;
 	public const int GOOD_GIFT_2			=	74	;
 	/// <summary>
 	/// GOOD_COIN_4 was added after the gift goods rather than beside the other coin packs, so its
-	/// value is 75, not 3. It is also used as a plain number in GOOD_N2O_2's row.
+	/// value is 75, not 3.
 	/// </summary>
 	public const int GOOD_COIN_4			=	75	;
 	/// <summary>
@@ -126,8 +119,8 @@ public class ShopInfoIOSData {
 		new ShopInfo( GOOD_COIN_1		,40001	, 459		, "SHOP_COIN"		,"All"			, 1				, 0				, 600			,	null,   1   , 60000		,null			,null			, null			,null			,460			,null		,461		,462		),
 		new ShopInfo( GOOD_COIN_2		,40002	, 459		, "SHOP_COIN"		,"All"			, 1				, 0				, 1200			,	8.0f,   1   , 150000	,null			,null			, null			,null			,460			,null		,461		,462		),
 		new ShopInfo( GOOD_COIN_3		,40003	, 459		, "SHOP_COIN"		,"All"			, 1				, 0				, 3000			,	6.0f,   1   , 500000	,null			,null			, null			,null			,460			,null		,461		,462		),
-		new ShopInfo( GOOD_N2O_1		,40004	, 463		, "SHOP_N2O"		,"All"			, 1				, 0				, 600			,	null,	3	, GOOD_TRY_LAMBO750	,null			,null			, null			,null			,464			,null		,465		,466		),
-		new ShopInfo( GOOD_N2O_2		,40005	, 463		, "SHOP_N2O"		,"All"			, 1				, 0				, 1200			,	8.0f,	3	, GOOD_COIN_4		,null			,null			, null			,null			,464			,null		,465		,466		),
+		new ShopInfo( GOOD_N2O_1		,40004	, 463		, "SHOP_N2O"		,"All"			, 1				, 0				, 600			,	null,	3	, 30				,null			,null			, null			,null			,464			,null		,465		,466		),
+		new ShopInfo( GOOD_N2O_2		,40005	, 463		, "SHOP_N2O"		,"All"			, 1				, 0				, 1200			,	8.0f,	3	, 75				,null			,null			, null			,null			,464			,null		,465		,466		),
 		new ShopInfo( GOOD_N2O_3		,40006	, 463		, "SHOP_N2O"		,"All"			, 1				, 0				, 1800			,	6.0f,	3	, 150				,null			,null			, null			,null			,464			,null		,465		,466		),
 		new ShopInfo( GOOD_CAMARO		,40007	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 0				,	null,   2   , 0				,null			,null			, null			,null			,468			,null		,469		,470		),
 		new ShopInfo( GOOD_TESLA		,40008	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 28000			,	null,   2   , 1				,null			,null			, null			,null			,468			,null		,469		,470		),
@@ -139,12 +132,12 @@ public class ShopInfoIOSData {
 		new ShopInfo( GOOD_FERRARILA	,40017	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 1800			,	null,	2	, 7					,null			,null			, null			,null			,468			,null		,469		,470		),
 		new ShopInfo( GOOD_LAMBO750		,40014	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 278000		,	null,	2	, 8					,null			,null			, null			,null			,468			,null		,469		,470		),
 		new ShopInfo( GOOD_MCLARENP1	,40015	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 298000		,	null,	2	, 9					,null			,null			, null			,null			,468			,null		,469		,470		),
-		new ShopInfo( GOOD_LAMBOVEN		,40016	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 2500			,	null,	2	, GOOD_ASTNV8		,null			,null			, null			,null			,468			,null		,469		,470		),
-		new ShopInfo( GOOD_PAGANI		,40018	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 2800			,	null,	2	, GOOD_MSRT			,null			,null			, null			,null			,468			,null		,469		,470		),
-		new ShopInfo( GOOD_KONEI		,40019	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 3000			,	null,	2	, GOOD_BENZSLS		,null			,null			, null			,null			,468			,null		,469		,470		),
-		new ShopInfo( GOOD_BUGATTI		,40020	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 580000		,	null,	2	, GOOD_FERRARILA	,null			,null			, null			,null			,468			,null		,469		,470		),
-		new ShopInfo( GOOD_LYKAN		,40021	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 6800			,	null,	2	, GOOD_LAMBO750		,null			,null			, null			,null			,468			,null		,469		,470		),
-		new ShopInfo( GOOD_SHELBY		,40022	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 7800			,	null,	2	, GOOD_MCLARENP1	,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_LAMBOVEN		,40016	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 2500			,	null,	2	, 10				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_PAGANI		,40018	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 2800			,	null,	2	, 11				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_KONEI		,40019	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 3000			,	null,	2	, 12				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_BUGATTI		,40020	, 467		, "SHOP_CAR"		,"All"			, 0				, 1				, 580000		,	null,	2	, 13				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_LYKAN		,40021	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 6800			,	null,	2	, 14				,null			,null			, null			,null			,468			,null		,469		,470		),
+		new ShopInfo( GOOD_SHELBY		,40022	, 467		, "SHOP_CAR"		,"All"			, 0				, 0				, 7800			,	null,	2	, 15				,null			,null			, null			,null			,468			,null		,469		,470		),
 		new ShopInfo( GOOD_TRY_CAMARO	,40023	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 0				,	null,   2   , 0				,null			,null			, null			,null			,472			,null		,473		,474		),
 		new ShopInfo( GOOD_TRY_TESLA	,40024	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 4000			,	null,   2   , 1				,null			,null			, null			,null			,472			,null		,473		,474		),
 		new ShopInfo( GOOD_TRY_PSCH911	,40025	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 6000			,	null,   2   , 2				,null			,null			, null			,null			,472			,null		,473		,474		),
@@ -155,12 +148,12 @@ public class ShopInfoIOSData {
 		new ShopInfo( GOOD_TRY_FERRARILA,40033	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 18000			,	null,	2	, 7					,null			,null			, null			,null			,472			,null		,473		,474		),
 		new ShopInfo( GOOD_TRY_LAMBO750	,40030	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 18000			,	null,	2	, 8					,null			,null			, null			,null			,472			,null		,473		,474		),
 		new ShopInfo( GOOD_TRY_MCLARENP1,40031	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 18000			,	null,	2	, 9					,null			,null			, null			,null			,472			,null		,473		,474		),
-		new ShopInfo( GOOD_TRY_LAMBOVEN	,40032	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 18000			,	null,	2	, GOOD_ASTNV8		,null			,null			, null			,null			,472			,null		,473		,474		),
-		new ShopInfo( GOOD_TRY_PAGANI	,40034	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, GOOD_MSRT			,null			,null			, null			,null			,472			,null		,473		,474		),
-		new ShopInfo( GOOD_TRY_KONEI	,40035	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, GOOD_BENZSLS		,null			,null			, null			,null			,472			,null		,473		,474		),
-		new ShopInfo( GOOD_TRY_BUGATTI	,40036	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, GOOD_FERRARILA	,null			,null			, null			,null			,472			,null		,473		,474		),
-		new ShopInfo( GOOD_TRY_LYKAN	,40037	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, GOOD_LAMBO750		,null			,null			, null			,null			,472			,null		,473		,474		),
-		new ShopInfo( GOOD_TRY_SHELBY	,40038	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, GOOD_MCLARENP1	,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_LAMBOVEN	,40032	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 18000			,	null,	2	, 10				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_PAGANI	,40034	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, 11				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_KONEI	,40035	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, 12				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_BUGATTI	,40036	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, 13				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_LYKAN	,40037	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, 14				,null			,null			, null			,null			,472			,null		,473		,474		),
+		new ShopInfo( GOOD_TRY_SHELBY	,40038	, 471		, "SHOP_TRYCAR"		,"All"			, 1				, 1				, 28000			,	null,	2	, 15				,null			,null			, null			,null			,472			,null		,473		,474		),
 		new ShopInfo( GOOD_RUD_0		,40039	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 0				,	null,  	5   , 1				,null			,null			, null			,null			,477			,null		,478		,479		),
 		new ShopInfo( GOOD_URD_S13		,40040	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 5000			,	null,	5	, 1					,null			,null			, null			,null			,477			,null		,478		,479		),
 		new ShopInfo( GOOD_URD_S45		,40041	, 476		, "SHOP_URD"		,"All"			, 1				, 1				, 10000			,	null,	5	, 1					,null			,null			, null			,null			,477			,null		,478		,479		),
@@ -196,8 +189,8 @@ public class ShopInfoIOSData {
 		new ShopInfo( GOOD_TKT_RANK8	,40071	, 500		, "SHOP_TKT"		,"All"			, 1				, 1				, 4800			,	null,	7	, 1					,null        	,null			, null			,null			,501			,null		,502		,503		),
 		new ShopInfo( GOOD_TKT_RANK9	,40072	, 500		, "SHOP_TKT"		,"All"			, 1				, 1				, 4800			,	null,	7	, 1					,null        	,null			, null			,null			,501			,null		,502		,503		),
 		new ShopInfo( GOOD_TKT_FREE     ,40073	, 504		, "SHOP_TKT"		,"All"			, 1				, 1				, 0				,	null,	7	, 1					,null        	,null			, null			,null			,504			,null		,504		,525		),
-		new ShopInfo( GOOD_GIFT_1		,40074	, 516		, "SHOP_GIFT"		,"All"			, 0				, 0				, 800			,	4.0f,  	1   ,100000			,3				,GOOD_PNT_3		, null			,null			,518			,null		,504		,525		),
-		new ShopInfo( GOOD_GIFT_2		,40075	, 517		, "SHOP_GIFT"		,"All"			, 1				, 0				, 900			,	5.0f,  	1   ,100000			,3				,GOOD_URD_S45	, null			,null			,519			,null		,504		,525		),
+		new ShopInfo( GOOD_GIFT_1		,40074	, 516		, "SHOP_GIFT"		,"All"			, 0				, 0				, 800			,	4.0f,  	1   ,100000			,3				,50				, null			,null			,518			,null		,504		,525		),
+		new ShopInfo( GOOD_GIFT_2		,40075	, 517		, "SHOP_GIFT"		,"All"			, 1				, 0				, 900			,	5.0f,  	1   ,100000			,3				,40				, null			,null			,519			,null		,504		,525		),
 		new ShopInfo( GOOD_COIN_4		,40076	, 459		, "SHOP_HIDE"		,"All"			, 1				, 0				, 3000			,	6.0f,   1   , 500000	,null			,null			, null			,null			,460			,null		,461		,462		),
 		};
 }

@@ -130,37 +130,33 @@ public class ShopInfoMIData
 	/// </summary>
 	static ShopInfoMIData ()
 	{
-		// Several entries pass GOOD_ constants where plain numbers are expected. For example,
-		// GOOD_ASTNV8 is the reward amount 10 for the LAMBOVEN car, and GOOD_PNT_3 gives GIFT_2 an
-		// extra amount of 50. Renumbering a constant silently changes those rewards, and the ids
-		// of entries 10 and up are written through their constants too. The second value usually
-		// runs 40001 upward in position order, but ASTNV8/MSRT, FERRARILA and their trial entries
-		// break that order, so it cannot be derived from the index. Unused extra-reward slots are
-		// null. Only the two gift entries fill the first pair, each with reward type 3 plus an
-		// amount. A null discount appears on most entries, while bulk coin, nitro and gift packs
-		// carry values such as 8f, 6f, 4.5f and 5f. The final "SHOP_HIDE" entry copies the COIN_3
-		// values except for its id, second value and tab.
+		// The second value usually runs 40001 upward in position order, but ASTNV8/MSRT, FERRARILA
+		// and their trial entries break that order, so it cannot be derived from the index. Unused
+		// extra-reward slots are null. Only the two gift entries fill the first pair, each with
+		// reward type 3 plus an amount. A null discount appears on most entries, while bulk coin,
+		// nitro and gift packs carry values such as 8f, 6f, 4.5f and 5f. The final "SHOP_HIDE"
+		// entry copies the COIN_3 values except for its id, second value and tab.
 		datas = new ShopInfo[] {
 		    new ShopInfo (
-		        0,40001,459,"SHOP_COIN","All",1,0,600,null,1,60000,null,null,null,null,460,null,461,462),
+		        GOOD_COIN_1,40001,459,"SHOP_COIN","All",1,0,600,null,1,60000,null,null,null,null,460,null,461,462),
 		    new ShopInfo (
-		        1,40002,459,"SHOP_COIN","All",1,0,1200,8f,1,150000,null,null,null,null,460,null,461,462),
+		        GOOD_COIN_2,40002,459,"SHOP_COIN","All",1,0,1200,8f,1,150000,null,null,null,null,460,null,461,462),
 		    new ShopInfo (
-		        2,40003,459,"SHOP_COIN","All",1,0,3000,6f,1,500000,null,null,null,null,460,null,461,462),
+		        GOOD_COIN_3,40003,459,"SHOP_COIN","All",1,0,3000,6f,1,500000,null,null,null,null,460,null,461,462),
 		    new ShopInfo (
-		        3,40004,463,"SHOP_N2O","All",1,0,600,null,3,30,null,null,null,null,464,null,465,466),
+		        GOOD_N2O_1,40004,463,"SHOP_N2O","All",1,0,600,null,3,30,null,null,null,null,464,null,465,466),
 		    new ShopInfo (
-		        4,40005,463,"SHOP_N2O","All",1,0,1200,8f,3,75,null,null,null,null,464,null,465,466),
+		        GOOD_N2O_2,40005,463,"SHOP_N2O","All",1,0,1200,8f,3,75,null,null,null,null,464,null,465,466),
 		    new ShopInfo (
-		        5,40006,463,"SHOP_N2O","All",1,0,1800,6f,3,150,null,null,null,null,464,null,465,466),
+		        GOOD_N2O_3,40006,463,"SHOP_N2O","All",1,0,1800,6f,3,150,null,null,null,null,464,null,465,466),
 		    new ShopInfo (
-		        6,40007,467,"SHOP_CAR","All",0,1,0,null,2,0,null,null,null,null,468,null,469,470),
+		        GOOD_CAMARO,40007,467,"SHOP_CAR","All",0,1,0,null,2,0,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
-		        7,40008,467,"SHOP_CAR","All",0,1,28000,null,2,1,null,null,null,null,468,null,469,470),
+		        GOOD_TESLA,40008,467,"SHOP_CAR","All",0,1,28000,null,2,1,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
-		        8,40009,467,"SHOP_CAR","All",0,0,800,null,2,2,null,null,null,null,468,null,469,470),
+		        GOOD_PSCH911,40009,467,"SHOP_CAR","All",0,0,800,null,2,2,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
-		        9,40010,467,"SHOP_CAR","All",0,1,180000,null,2,3,null,null,null,null,468,null,469,470),
+		        GOOD_AUDIR8,40010,467,"SHOP_CAR","All",0,1,180000,null,2,3,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
 		        GOOD_ASTNV8,40012,467,"SHOP_CAR","All",0,0,1200,null,2,4,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
@@ -174,17 +170,17 @@ public class ShopInfoMIData
 		    new ShopInfo (
 		        GOOD_MCLARENP1,40015,467,"SHOP_CAR","All",0,0,2200,null,2,9,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
-		        GOOD_LAMBOVEN,40016,467,"SHOP_CAR","All",0,0,2400,null,2,GOOD_ASTNV8,null,null,null,null,468,null,469,470),
+		        GOOD_LAMBOVEN,40016,467,"SHOP_CAR","All",0,0,2400,null,2,10,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
-		        GOOD_PAGANI,40018,467,"SHOP_CAR","All",0,1,480000,null,2,GOOD_MSRT,null,null,null,null,468,null,469,470),
+		        GOOD_PAGANI,40018,467,"SHOP_CAR","All",0,1,480000,null,2,11,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
-		        GOOD_KONEI,40019,467,"SHOP_CAR","All",0,0,3000,null,2,GOOD_BENZSLS,null,null,null,null,468,null,469,470),
+		        GOOD_KONEI,40019,467,"SHOP_CAR","All",0,0,3000,null,2,12,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
-		        GOOD_BUGATTI,40020,467,"SHOP_CAR","All",0,1,680000,null,2,GOOD_FERRARILA,null,null,null,null,468,null,469,470),
+		        GOOD_BUGATTI,40020,467,"SHOP_CAR","All",0,1,680000,null,2,13,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
-		        GOOD_LYKAN,40021,467,"SHOP_CAR","All",0,0,4800,null,2,GOOD_LAMBO750,null,null,null,null,468,null,469,470),
+		        GOOD_LYKAN,40021,467,"SHOP_CAR","All",0,0,4800,null,2,14,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
-		        GOOD_SHELBY,40022,467,"SHOP_CAR","All",0,0,5800,null,2,GOOD_MCLARENP1,null,null,null,null,468,null,469,470),
+		        GOOD_SHELBY,40022,467,"SHOP_CAR","All",0,0,5800,null,2,15,null,null,null,null,468,null,469,470),
 		    new ShopInfo (
 		        GOOD_TRY_CAMARO,40023,471,"SHOP_TRYCAR","All",1,1,0,null,2,0,null,null,null,null,472,null,473,474),
 		    new ShopInfo (
@@ -206,17 +202,17 @@ public class ShopInfoMIData
 		    new ShopInfo (
 		        GOOD_TRY_MCLARENP1,40031,471,"SHOP_TRYCAR","All",1,1,18000,null,2,9,null,null,null,null,472,null,473,474),
 		    new ShopInfo (
-		        GOOD_TRY_LAMBOVEN,40032,471,"SHOP_TRYCAR","All",1,1,18000,null,2,GOOD_ASTNV8,null,null,null,null,472,null,473,474),
+		        GOOD_TRY_LAMBOVEN,40032,471,"SHOP_TRYCAR","All",1,1,18000,null,2,10,null,null,null,null,472,null,473,474),
 		    new ShopInfo (
-		        GOOD_TRY_PAGANI,40034,471,"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_MSRT,null,null,null,null,472,null,473,474),
+		        GOOD_TRY_PAGANI,40034,471,"SHOP_TRYCAR","All",1,1,28000,null,2,11,null,null,null,null,472,null,473,474),
 		    new ShopInfo (
-		        GOOD_TRY_KONEI,40035,471,"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_BENZSLS,null,null,null,null,472,null,473,474),
+		        GOOD_TRY_KONEI,40035,471,"SHOP_TRYCAR","All",1,1,28000,null,2,12,null,null,null,null,472,null,473,474),
 		    new ShopInfo (
-		        GOOD_TRY_BUGATTI,40036,471,"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_FERRARILA,null,null,null,null,472,null,473,474),
+		        GOOD_TRY_BUGATTI,40036,471,"SHOP_TRYCAR","All",1,1,28000,null,2,13,null,null,null,null,472,null,473,474),
 		    new ShopInfo (
-		        GOOD_TRY_LYKAN,40037,471,"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_LAMBO750,null,null,null,null,472,null,473,474),
+		        GOOD_TRY_LYKAN,40037,471,"SHOP_TRYCAR","All",1,1,28000,null,2,14,null,null,null,null,472,null,473,474),
 		    new ShopInfo (
-		        GOOD_TRY_SHELBY,40038,471,"SHOP_TRYCAR","All",1,1,28000,null,2,GOOD_MCLARENP1,null,null,null,null,472,null,473,474),
+		        GOOD_TRY_SHELBY,40038,471,"SHOP_TRYCAR","All",1,1,28000,null,2,15,null,null,null,null,472,null,473,474),
 		    new ShopInfo (
 		        GOOD_RUD_0,40039,476,"SHOP_URD","All",1,1,0,null,5,1,null,null,null,null,477,null,478,479),
 		    new ShopInfo (
@@ -290,7 +286,7 @@ public class ShopInfoMIData
 		    new ShopInfo (
 		        GOOD_GIFT_1,40074,516,"SHOP_GIFT","All",0,0,1800,4.5f,1,100000,3,150,null,null,518,null,504,525),
 		    new ShopInfo (
-		        GOOD_GIFT_2,40075,517,"SHOP_GIFT","All",1,0,900,5f,1,100000,3,GOOD_PNT_3,null,null,519,null,504,525),
+		        GOOD_GIFT_2,40075,517,"SHOP_GIFT","All",1,0,900,5f,1,100000,3,50,null,null,519,null,504,525),
 		    new ShopInfo (
 		        GOOD_COIN_4,40076,459,"SHOP_HIDE","All",1,0,3000,6f,1,500000,null,null,null,null,460,null,461,462),
 		};

@@ -183,13 +183,8 @@ public class ShopInfoMMData
 	/// <summary>
 	/// Rows are listed in the same order as the GOOD_ constants from 0 through 75, so for those ids
 	/// the row at datas[id] is the item whose constant is id. Inserting, removing or reordering a
-	/// row moves every later row to a different index. Several rows pass GOOD_ constants as plain
-	/// numbers in later arguments. For example, GOOD_N2O_1 passes GOOD_ASTNV8 (10) and GOOD_N2O_2
-	/// passes GOOD_PNT_3 (50). The car rows count up 0 through 9 and then continue with
-	/// GOOD_ASTNV8, GOOD_MSRT, GOOD_BENZSLS and so on, giving 10 through 15. Renumbering a constant
-	/// therefore changes the data in those rows as well as the item's own id. Because these are
-	/// const fields, their values are copied into any code that uses them when that code is
-	/// compiled.
+	/// row moves every later row to a different index. Because these are const fields, their values
+	/// are copied into any code that uses them when that code is compiled.
 	/// </summary>
 	public static readonly ShopInfo[] datas = new ShopInfo[]
 	{
@@ -266,7 +261,7 @@ public class ShopInfoMMData
 			200,
 			null,
 			3,
-			GOOD_ASTNV8,
+			10,
 			null,
 			null,
 			null,
@@ -287,7 +282,7 @@ public class ShopInfoMMData
 			800,
 			8f,
 			3,
-			GOOD_PNT_3,
+			50,
 			null,
 			null,
 			null,
@@ -540,7 +535,7 @@ public class ShopInfoMMData
 			2400,
 			null,
 			2,
-			GOOD_ASTNV8,
+			10,
 			null,
 			null,
 			null,
@@ -561,7 +556,7 @@ public class ShopInfoMMData
 			2800,
 			null,
 			2,
-			GOOD_MSRT,
+			11,
 			null,
 			null,
 			null,
@@ -582,7 +577,7 @@ public class ShopInfoMMData
 			3000,
 			null,
 			2,
-			GOOD_BENZSLS,
+			12,
 			null,
 			null,
 			null,
@@ -603,7 +598,7 @@ public class ShopInfoMMData
 			580000,
 			null,
 			2,
-			GOOD_FERRARILA,
+			13,
 			null,
 			null,
 			null,
@@ -624,7 +619,7 @@ public class ShopInfoMMData
 			780000,
 			null,
 			2,
-			GOOD_LAMBO750,
+			14,
 			null,
 			null,
 			null,
@@ -645,7 +640,7 @@ public class ShopInfoMMData
 			880000,
 			null,
 			2,
-			GOOD_MCLARENP1,
+			15,
 			null,
 			null,
 			null,
@@ -876,7 +871,7 @@ public class ShopInfoMMData
 			18000,
 			null,
 			2,
-			GOOD_ASTNV8,
+			10,
 			null,
 			null,
 			null,
@@ -897,7 +892,7 @@ public class ShopInfoMMData
 			28000,
 			null,
 			2,
-			GOOD_MSRT,
+			11,
 			null,
 			null,
 			null,
@@ -918,7 +913,7 @@ public class ShopInfoMMData
 			28000,
 			null,
 			2,
-			GOOD_BENZSLS,
+			12,
 			null,
 			null,
 			null,
@@ -939,7 +934,7 @@ public class ShopInfoMMData
 			28000,
 			null,
 			2,
-			GOOD_FERRARILA,
+			13,
 			null,
 			null,
 			null,
@@ -960,7 +955,7 @@ public class ShopInfoMMData
 			28000,
 			null,
 			2,
-			GOOD_LAMBO750,
+			14,
 			null,
 			null,
 			null,
@@ -981,7 +976,7 @@ public class ShopInfoMMData
 			28000,
 			null,
 			2,
-			GOOD_MCLARENP1,
+			15,
 			null,
 			null,
 			null,
@@ -1761,7 +1756,7 @@ public class ShopInfoMMData
 			1,
 			100000,
 			3,
-			GOOD_URD_S45,
+			40,
 			null,
 			null,
 			519,

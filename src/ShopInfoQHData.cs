@@ -16,8 +16,7 @@ public class ShopInfoQHData
     public const int GOOD_COIN_3 = 2;
     
     /// <summary>
-    /// N2O packs. Their term_time amounts are 10, 50 and 150. The first two come from GOOD_ASTNV8
-    /// and GOOD_PNT_3, whose values happen to equal those amounts.
+    /// N2O packs. Their term_time amounts are 10, 50 and 150.
     /// </summary>
     public const int GOOD_N2O_1 = 3;
     public const int GOOD_N2O_2 = 4;
@@ -48,11 +47,6 @@ public class ShopInfoQHData
     public const int GOOD_MCLARENP1 = 15;
     public const int GOOD_LAMBOVEN = 16;
     public const int GOOD_PAGANI = 17;
-    /// <summary>
-    /// From GOOD_LAMBOVEN on, the car entries pass constants as term_time: GOOD_ASTNV8 (10),
-    /// GOOD_MSRT (11), GOOD_BENZSLS (12), GOOD_FERRARILA (13), GOOD_LAMBO750 (14), GOOD_MCLARENP1
-    /// (15). These continue the 0 to 15 run, so renumbering those constants shifts these values.
-    /// </summary>
     public const int GOOD_KONEI = 18;
     public const int GOOD_BUGATTI = 19;
     /// <summary>
@@ -155,16 +149,14 @@ public class ShopInfoQHData
     public const int GOOD_TKT_FREE = 72;
     
     /// <summary>
-    /// The gifts are the only entries with cond_usd and cond_credit set. Gift 1 takes GOOD_COIN_4
-    /// (75) as cond_credit and gift 2 takes GOOD_TRY_AUDIR8 (25), so those constants feed data
-    /// values as well as positions.
+    /// The gifts are the only entries with cond_usd and cond_credit set: gift 1 takes 75 as
+    /// cond_credit and gift 2 takes 25.
     /// </summary>
     public const int GOOD_GIFT_1 = 73;
     public const int GOOD_GIFT_2 = 74;
     
     /// <summary>
-    /// Position 75, the last slot in datas, is the hidden coin pack. The value 75 is also used as
-    /// cond_credit by the first gift, so renumbering this changes that gift's condition too.
+    /// Position 75, the last slot in datas, is the hidden coin pack.
     /// </summary>
     public const int GOOD_COIN_4 = 75;
     
@@ -184,7 +176,7 @@ public class ShopInfoQHData
     {
         // 코인 //
         new ShopInfo( // 노멀 코인 4만(A)
-            idx: 0, good_id: 40001, product_id: 459,
+            idx: GOOD_COIN_1, good_id: 40001, product_id: 459,
             name: "SHOP_COIN",
             type: "All", unlock_lv: 1, 
             buy_info_idx: 0, 
@@ -195,7 +187,7 @@ public class ShopInfoQHData
             cat_tip_text: 460, cat_icon_name: null, cat_cond_desc: 461, cat_arrow_path: 462
         ),
         new ShopInfo( // 노멀 코인 20만(A)
-            idx: 1, good_id: 40002, product_id: 459,
+            idx: GOOD_COIN_2, good_id: 40002, product_id: 459,
             name: "SHOP_COIN",
             type: "All", unlock_lv: 1, 
             buy_info_idx: 0, 
@@ -206,7 +198,7 @@ public class ShopInfoQHData
             cat_tip_text: 460, cat_icon_name: null, cat_cond_desc: 461, cat_arrow_path: 462
         ),
         new ShopInfo( // 노멀 코인 50만(A)
-            idx: 2, good_id: 40003, product_id: 459,
+            idx: GOOD_COIN_3, good_id: 40003, product_id: 459,
             name: "SHOP_COIN",
             type: "All", unlock_lv: 1, 
             buy_info_idx: 0, 
@@ -219,29 +211,29 @@ public class ShopInfoQHData
         
         // N2O //
         new ShopInfo( // 노멀 10 (3)
-            idx: 3, good_id: 40004, product_id: 463,
+            idx: GOOD_N2O_1, good_id: 40004, product_id: 463,
             name: "SHOP_N2O",
             type: "All", unlock_lv: 1, 
             buy_info_idx: 0, 
             pt: 200,
             tip_pt: null,
-            term_type: 3, term_time: GOOD_ASTNV8,
+            term_type: 3, term_time: 10,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 464, cat_icon_name: null, cat_cond_desc: 465, cat_arrow_path: 466
         ),
         new ShopInfo( // 노멀 50 (3)
-            idx: 4, good_id: 40005, product_id: 463,
+            idx: GOOD_N2O_2, good_id: 40005, product_id: 463,
             name: "SHOP_N2O",
             type: "All", unlock_lv: 1, 
             buy_info_idx: 0, 
             pt: 800,
             tip_pt: 8f,
-            term_type: 3, term_time: GOOD_PNT_3,
+            term_type: 3, term_time: 50,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 464, cat_icon_name: null, cat_cond_desc: 465, cat_arrow_path: 466
         ),
         new ShopInfo( // 노멀 150 (3)
-            idx: 5, good_id: 40006, product_id: 463,
+            idx: GOOD_N2O_3, good_id: 40006, product_id: 463,
             name: "SHOP_N2O",
             type: "All", unlock_lv: 1, 
             buy_info_idx: 0, 
@@ -254,7 +246,7 @@ public class ShopInfoQHData
         
         // 차 //
         new ShopInfo( // 카마로 (s)
-            idx: 6, good_id: 40007, product_id: 467,
+            idx: GOOD_CAMARO, good_id: 40007, product_id: 467,
             name: "SHOP_CAR",
             type: "All", unlock_lv: 0, 
             buy_info_idx: 1, 
@@ -265,7 +257,7 @@ public class ShopInfoQHData
             cat_tip_text: 468, cat_icon_name: null, cat_cond_desc: 469, cat_arrow_path: 470
         ),
         new ShopInfo( // 테슬라 (s)
-            idx: 7, good_id: 40008, product_id: 467,
+            idx: GOOD_TESLA, good_id: 40008, product_id: 467,
             name: "SHOP_CAR",
             type: "All", unlock_lv: 0, 
             buy_info_idx: 1, 
@@ -276,7 +268,7 @@ public class ShopInfoQHData
             cat_tip_text: 468, cat_icon_name: null, cat_cond_desc: 469, cat_arrow_path: 470
         ),
         new ShopInfo( // PSCH911 (m)
-            idx: 8, good_id: 40009, product_id: 467,
+            idx: GOOD_PSCH911, good_id: 40009, product_id: 467,
             name: "SHOP_CAR",
             type: "All", unlock_lv: 0, 
             buy_info_idx: 0, 
@@ -287,7 +279,7 @@ public class ShopInfoQHData
             cat_tip_text: 468, cat_icon_name: null, cat_cond_desc: 469, cat_arrow_path: 470
         ),
         new ShopInfo( // 아우디 R8 (m)
-            idx: 9, good_id: 40010, product_id: 467,
+            idx: GOOD_AUDIR8, good_id: 40010, product_id: 467,
             name: "SHOP_CAR",
             type: "All", unlock_lv: 0, 
             buy_info_idx: 1, 
@@ -370,7 +362,7 @@ public class ShopInfoQHData
             buy_info_idx: 0, 
             pt: 2500,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_ASTNV8,
+            term_type: 2, term_time: 10,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 468, cat_icon_name: null, cat_cond_desc: 469, cat_arrow_path: 470
         ),
@@ -381,7 +373,7 @@ public class ShopInfoQHData
             buy_info_idx: 1, 
             pt: 470000,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_MSRT,
+            term_type: 2, term_time: 11,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 468, cat_icon_name: null, cat_cond_desc: 469, cat_arrow_path: 470
         ),
@@ -392,7 +384,7 @@ public class ShopInfoQHData
             buy_info_idx: 0, 
             pt: 3000,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_BENZSLS,
+            term_type: 2, term_time: 12,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 468, cat_icon_name: null, cat_cond_desc: 469, cat_arrow_path: 470
         ),
@@ -403,7 +395,7 @@ public class ShopInfoQHData
             buy_info_idx: 1, 
             pt: 580000,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_FERRARILA,
+            term_type: 2, term_time: 13,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 468, cat_icon_name: null, cat_cond_desc: 469, cat_arrow_path: 470
         ),
@@ -414,7 +406,7 @@ public class ShopInfoQHData
             buy_info_idx: 1, 
             pt: 780000,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_LAMBO750,
+            term_type: 2, term_time: 14,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 468, cat_icon_name: null, cat_cond_desc: 469, cat_arrow_path: 470
         ),
@@ -425,7 +417,7 @@ public class ShopInfoQHData
             buy_info_idx: 1, 
             pt: 980000,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_MCLARENP1,
+            term_type: 2, term_time: 15,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 468, cat_icon_name: null, cat_cond_desc: 469, cat_arrow_path: 470
         ),
@@ -548,7 +540,7 @@ public class ShopInfoQHData
             buy_info_idx: 1, 
             pt: 18000,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_ASTNV8,
+            term_type: 2, term_time: 10,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 472, cat_icon_name: null, cat_cond_desc: 473, cat_arrow_path: 474
         ),
@@ -559,7 +551,7 @@ public class ShopInfoQHData
             buy_info_idx: 1, 
             pt: 28000,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_MSRT,
+            term_type: 2, term_time: 11,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 472, cat_icon_name: null, cat_cond_desc: 473, cat_arrow_path: 474
         ),
@@ -570,7 +562,7 @@ public class ShopInfoQHData
             buy_info_idx: 1, 
             pt: 28000,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_BENZSLS,
+            term_type: 2, term_time: 12,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 472, cat_icon_name: null, cat_cond_desc: 473, cat_arrow_path: 474
         ),
@@ -581,7 +573,7 @@ public class ShopInfoQHData
             buy_info_idx: 1, 
             pt: 28000,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_FERRARILA,
+            term_type: 2, term_time: 13,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 472, cat_icon_name: null, cat_cond_desc: 473, cat_arrow_path: 474
         ),
@@ -592,7 +584,7 @@ public class ShopInfoQHData
             buy_info_idx: 1, 
             pt: 28000,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_LAMBO750,
+            term_type: 2, term_time: 14,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 472, cat_icon_name: null, cat_cond_desc: 473, cat_arrow_path: 474
         ),
@@ -603,7 +595,7 @@ public class ShopInfoQHData
             buy_info_idx: 1, 
             pt: 28000,
             tip_pt: null,
-            term_type: 2, term_time: GOOD_MCLARENP1,
+            term_type: 2, term_time: 15,
             cond_usd: null,  cond_credit: null,  cond_v: null,  cond_event: null,
             cat_tip_text: 472, cat_icon_name: null, cat_cond_desc: 473, cat_arrow_path: 474
         ),
@@ -1010,7 +1002,7 @@ public class ShopInfoQHData
             pt: 1800,
             tip_pt: 4f,
             term_type: 1, term_time: 300000,
-            cond_usd: 3,  cond_credit: GOOD_COIN_4,  cond_v: null,  cond_event: null,
+            cond_usd: 3,  cond_credit: 75,  cond_v: null,  cond_event: null,
             cat_tip_text: 518, cat_icon_name: null, cat_cond_desc: 504, cat_arrow_path: 525
         ),
         new ShopInfo( // 선물 2 (xc)
@@ -1021,7 +1013,7 @@ public class ShopInfoQHData
             pt: 800,
             tip_pt: 4f,
             term_type: 1, term_time: 150000,
-            cond_usd: 3,  cond_credit: GOOD_TRY_AUDIR8,  cond_v: null,  cond_event: null,
+            cond_usd: 3,  cond_credit: 25,  cond_v: null,  cond_event: null,
             cat_tip_text: 519, cat_icon_name: null, cat_cond_desc: 504, cat_arrow_path: 525
         ),
         new ShopInfo( // 히든 상품 (xc)
