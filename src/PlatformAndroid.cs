@@ -1,7 +1,4 @@
 using UnityEngine;
-using AndroidJNI = UnityEngine.AndroidJNI;
-using AndroidJNIHelper = UnityEngine.AndroidJNIHelper;
-using AndroidJavaClass = UnityEngine.AndroidJavaClass;
 
 /// <summary>
 /// Forwards each PlatformInterface call to a static method on one of the Java classes below. Each

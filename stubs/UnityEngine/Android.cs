@@ -29,12 +29,4 @@ namespace UnityEngine
             return answers.TryGetValue(className + "." + methodName, out answer) ? (T)answer : default(T);
         }
     }
-
-    public class AndroidJNI
-    {
-    }
-
-    public class AndroidJNIHelper
-    {
-    }
 }
