@@ -205,7 +205,7 @@ public class ItemAwardRankWidget : AbstractWidget
                     entityAwardRankResult = entityAwardRank.GetEntityAwardRankResult(i);
                 // The player's entry is always written into the final row, whatever i is, then the
                 // loop skips the generic fill below.
-                if (entityAwardRankResult.isUser != null && (bool)entityAwardRankResult.isUser == true)
+                if (entityAwardRankResult.isUser == true)
                 {
                     // Label order in the prefab is taken as rank, an unused label, name, time,
                     // award; the indexes below depend on it.
